@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class enemy_run : MonoBehaviour {
+	public static int score;
+}
