@@ -36,7 +36,7 @@ public class manager : MonoBehaviour {
 		SceneManager.LoadScene("gamescene");
 	}
 	public void buttonInst() {
-		GameObject.Find("inst").GetComponent<MeshRenderer>().enabled = GameObject.Find("inst").GetComponent<MeshRenderer>().enabled == false ? true : false;
+		GameObject.Find("inst").GetComponent<MeshRenderer>().enabled = !GameObject.Find("inst").GetComponent<MeshRenderer>().enabled;
 		 t.enabled = !t.enabled;
 		 playButton.active=!playButton.active;
 		 exitButton.active=!exitButton.active;
